@@ -148,7 +148,7 @@ namespace Java.Interop {
 					"org/webrtc/NetworkChangeDetector$ConnectionType:Xam.WebRtc.Android.NetworkChangeDetectorConnectionType",
 					"org/webrtc/NetworkChangeDetector$IPAddress:Xam.WebRtc.Android.NetworkChangeDetectorIPAddress",
 					"org/webrtc/NetworkChangeDetector$NetworkInformation:Xam.WebRtc.Android.NetworkChangeDetectorNetworkInformation",
-					"org/webrtc/NetworkChangeDetector$Observer:Xam.WebRtc.Android.NetworkChangeDetectorObserver",
+					"org/webrtc/NetworkChangeDetector$Observer:Xam.WebRtc.Android.INetworkChangeDetectorObserver",
 					"org/webrtc/NetworkMonitor:Xam.WebRtc.Android.NetworkMonitor",
 					"org/webrtc/NetworkMonitorAutoDetect:Xam.WebRtc.Android.NetworkMonitorAutoDetect",
 					"org/webrtc/PeerConnection:Xam.WebRtc.Android.PeerConnection",
