@@ -23,4 +23,83 @@ namespace Xam.WebRtc.Android {
 		void OnSetSuccess ();
 
 	}
+
+	[global::Android.Runtime.Register ("org/webrtc/SdpObserver", DoNotGenerateAcw=true)]
+	internal partial class ISdpObserverInvoker : global::Java.Lang.Object, ISdpObserver {
+
+		IntPtr class_ref;
+
+		public ISdpObserverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			class_ref = JNIEnv.GetObjectClass (handle);
+		}
+
+		static Delegate cb_onCreateFailure_Ljava_lang_String_;
+		static Delegate GetOnCreateFailure_Ljava_lang_String_Handler ()
+		{
+			return cb_onCreateFailure_Ljava_lang_String_ ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnCreateFailure_Ljava_lang_String_));
+		}
+
+		static void n_OnCreateFailure_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<ISdpObserver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnCreateFailure (JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer));
+		}
+
+		public void OnCreateFailure (string p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "onCreateFailure", "(Ljava/lang/String;)V"), new JValue (JNIEnv.NewString (p0)));
+		}
+
+		static Delegate cb_onCreateSuccess_Lorg_webrtc_SessionDescription_;
+		static Delegate GetOnCreateSuccess_Lorg_webrtc_SessionDescription_Handler ()
+		{
+			return cb_onCreateSuccess_Lorg_webrtc_SessionDescription_ ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnCreateSuccess_Lorg_webrtc_SessionDescription_));
+		}
+
+		static void n_OnCreateSuccess_Lorg_webrtc_SessionDescription_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<ISdpObserver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnCreateSuccess (global::Java.Lang.Object.GetObject<global::Xam.WebRtc.Android.SessionDescription> (native_p0, JniHandleOwnership.DoNotTransfer));
+		}
+
+		public void OnCreateSuccess (global::Xam.WebRtc.Android.SessionDescription p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "onCreateSuccess", "(Lorg/webrtc/SessionDescription;)V"), new JValue (p0));
+		}
+
+		static Delegate cb_onSetFailure_Ljava_lang_String_;
+		static Delegate GetOnSetFailure_Ljava_lang_String_Handler ()
+		{
+			return cb_onSetFailure_Ljava_lang_String_ ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnSetFailure_Ljava_lang_String_));
+		}
+
+		static void n_OnSetFailure_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<ISdpObserver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnSetFailure (JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer));
+		}
+
+		public void OnSetFailure (string p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "onSetFailure", "(Ljava/lang/String;)V"), new JValue (JNIEnv.NewString (p0)));
+		}
+
+		static Delegate cb_onSetSuccess;
+		static Delegate GetOnSetSuccessHandler ()
+		{
+			return cb_onSetSuccess ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_V (n_OnSetSuccess));
+		}
+
+		static void n_OnSetSuccess (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<ISdpObserver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnSetSuccess ();
+		}
+
+		public void OnSetSuccess ()
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "onSetSuccess", "()V"));
+		}
+	}
 }

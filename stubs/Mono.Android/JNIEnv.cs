@@ -106,7 +106,8 @@ namespace Android.Runtime {
 		static object Call (IntPtr jobject, IntPtr jmethod, JValue [] args)
 		{
 			var native = (Delegate) Get (jmethod);
-			var parameters = native.Method.GetParameters ();
+			var invoke = native.GetType ().GetMethod ("Invoke");
+			var parameters = invoke.GetParameters ();
 			var values = new object [parameters.Length];
 			values [0] = IntPtr.Zero;
 			values [1] = jobject;
@@ -115,7 +116,7 @@ namespace Android.Runtime {
 				long value = args [i - 2].value;
 				values [i] = type == typeof (bool) ? value != 0 : type == typeof (int) ? (int) value : type == typeof (long) ? value : (object) new IntPtr (value);
 			}
-			return native.Method.Invoke (native.Target, BindingFlags.DoNotWrapExceptions, null, values, null);
+			return invoke.Invoke (native, BindingFlags.DoNotWrapExceptions, null, values, null);
 		}
 
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] args) => Call (jobject, jmethod, args);

@@ -411,6 +411,51 @@ namespace Xam.WebRtc.Android {
 
 	}
 
+	[global::Android.Runtime.Register ("org/webrtc/AddIceObserver", DoNotGenerateAcw=true)]
+	internal partial class IAddIceObserverInvoker : global::Java.Lang.Object, IAddIceObserver {
+
+		IntPtr class_ref;
+
+		public IAddIceObserverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			class_ref = JNIEnv.GetObjectClass (handle);
+		}
+
+		static Delegate cb_onAddFailure_Ljava_lang_String_;
+		static Delegate GetOnAddFailure_Ljava_lang_String_Handler ()
+		{
+			return cb_onAddFailure_Ljava_lang_String_ ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnAddFailure_Ljava_lang_String_));
+		}
+
+		static void n_OnAddFailure_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAddIceObserver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnAddFailure (JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer));
+		}
+
+		public void OnAddFailure (string p0)
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "onAddFailure", "(Ljava/lang/String;)V"), new JValue (JNIEnv.NewString (p0)));
+		}
+
+		static Delegate cb_onAddSuccess;
+		static Delegate GetOnAddSuccessHandler ()
+		{
+			return cb_onAddSuccess ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_V (n_OnAddSuccess));
+		}
+
+		static void n_OnAddSuccess (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAddIceObserver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnAddSuccess ();
+		}
+
+		public void OnAddSuccess ()
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "onAddSuccess", "()V"));
+		}
+	}
+
 	[global::Android.Runtime.Register ("org/webrtc/AudioDecoderFactoryFactory", "", "Xam.WebRtc.Android.IAudioDecoderFactoryFactoryInvoker")]
 	public interface IAudioDecoderFactoryFactory : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
