@@ -16,4 +16,39 @@ namespace Xam.WebRtc.Android {
 			get;
 		}
 	}
+
+	[global::Android.Runtime.Register ("org/webrtc/EglBase10$Context", DoNotGenerateAcw=true)]
+	internal partial class IEglBase10ContextInvoker : global::Java.Lang.Object, IEglBase10Context {
+
+		IntPtr class_ref;
+
+		public IEglBase10ContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			class_ref = JNIEnv.GetObjectClass (handle);
+		}
+
+		static Delegate cb_getRawContext;
+		static Delegate GetGetRawContextHandler ()
+		{
+			return cb_getRawContext ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetRawContext));
+		}
+
+		static IntPtr n_GetRawContext (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IEglBase10Context> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.RawContext);
+		}
+
+		public EGLContext RawContext {
+			get {
+				return global::Java.Lang.Object.GetObject<EGLContext> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getRawContext", "()Ljavax/microedition/khronos/egl/EGLContext;")), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public long NativeEglContext {
+			get {
+				return JNIEnv.CallLongMethod (Handle, JNIEnv.GetMethodID (class_ref, "getNativeEglContext", "()J"));
+			}
+		}
+	}
 }

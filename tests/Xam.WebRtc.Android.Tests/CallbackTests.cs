@@ -26,9 +26,9 @@ namespace Xam.WebRtc.Android.Tests {
 		{
 			var observer = new Recorder ();
 			var description = JavaSide.New ("org/webrtc/SessionDescription");
-			JavaSide.Call (observer, "onCreateSuccess", "(Lorg/webrtc/SessionDescription;)V", new JValue (description));
-			JavaSide.Call (observer, "onSetFailure", "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString ("bad sdp")));
-			JavaSide.Call (observer, "onAddFailure", "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString ("bad candidate")));
+			JavaSide.Call (observer.Handle, "onCreateSuccess", "(Lorg/webrtc/SessionDescription;)V", new JValue (description));
+			JavaSide.Call (observer.Handle, "onSetFailure", "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString ("bad sdp")));
+			JavaSide.Call (observer.Handle, "onAddFailure", "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString ("bad candidate")));
 			Assert.Equal (description, Assert.IsType<SessionDescription> (observer.Got [0]).Handle);
 			Assert.Equal (new object [] { "bad sdp", "bad candidate" }, observer.Got.Skip (1));
 		}
@@ -38,8 +38,8 @@ namespace Xam.WebRtc.Android.Tests {
 		{
 			var observer = new Recorder ();
 			var reports = JNIEnv.NewArray (new [] { JavaSide.Object ("org/webrtc/StatsReport"), JavaSide.Object ("org/webrtc/StatsReport") });
-			JavaSide.Call (observer, "onComplete", "([Lorg/webrtc/StatsReport;)V", new JValue (reports));
-			JavaSide.Call (observer, "onStatsDelivered", "(Lorg/webrtc/RTCStatsReport;)V", new JValue (JavaSide.New ("org/webrtc/RTCStatsReport")));
+			JavaSide.Call (observer.Handle, "onComplete", "([Lorg/webrtc/StatsReport;)V", new JValue (reports));
+			JavaSide.Call (observer.Handle, "onStatsDelivered", "(Lorg/webrtc/RTCStatsReport;)V", new JValue (JavaSide.New ("org/webrtc/RTCStatsReport")));
 			Assert.Equal (2, Assert.IsType<StatsReport []> (observer.Got [0]).Length);
 			Assert.IsType<RTCStatsReport> (observer.Got [1]);
 		}
@@ -48,10 +48,10 @@ namespace Xam.WebRtc.Android.Tests {
 		public void CaptureEventsReachTheObservers ()
 		{
 			var observer = new Recorder ();
-			JavaSide.Call (observer, "onCapturerStarted", "(Z)V", new JValue (false));
-			JavaSide.Call (observer, "onFrameCaptured", "(Lorg/webrtc/VideoFrame;)V", new JValue (JavaSide.New ("org/webrtc/VideoFrame")));
-			JavaSide.Call (observer, "onCapturerStopped", "()V");
-			JavaSide.Call (observer, "onFailure", "(Lorg/webrtc/CameraSession$FailureType;Ljava/lang/String;)V", new JValue (JavaSide.New ("org/webrtc/CameraSession$FailureType")), new JValue (JNIEnv.NewString ("camera busy")));
+			JavaSide.Call (observer.Handle, "onCapturerStarted", "(Z)V", new JValue (false));
+			JavaSide.Call (observer.Handle, "onFrameCaptured", "(Lorg/webrtc/VideoFrame;)V", new JValue (JavaSide.New ("org/webrtc/VideoFrame")));
+			JavaSide.Call (observer.Handle, "onCapturerStopped", "()V");
+			JavaSide.Call (observer.Handle, "onFailure", "(Lorg/webrtc/CameraSession$FailureType;Ljava/lang/String;)V", new JValue (JavaSide.New ("org/webrtc/CameraSession$FailureType")), new JValue (JNIEnv.NewString ("camera busy")));
 			Assert.Equal<object> (false, observer.Got [0]);
 			Assert.IsType<VideoFrame> (observer.Got [1]);
 			Assert.Equal ("stopped", observer.Got [2]);

@@ -5,9 +5,12 @@ namespace Xam.WebRtc.Android.Tests {
 	// Plays the org.webrtc Java side through the stand-in VM.
 	static class JavaSide {
 
-		public static IntPtr New (string javaClass)
+		// A Java object of the class, after its natives are registered.
+		public static IntPtr New (string javaClass, params JNINativeMethod [] natives)
 		{
-			return JNIEnv.AllocObject (JNIEnv.FindClass (javaClass));
+			var jclass = JNIEnv.FindClass (javaClass);
+			JNIEnv.RegisterNatives (jclass, natives);
+			return JNIEnv.AllocObject (jclass);
 		}
 
 		// A Java object handed to C#, as org.webrtc would hand it.
@@ -16,14 +19,14 @@ namespace Xam.WebRtc.Android.Tests {
 			return Java.Lang.Object.GetObject<Java.Lang.Object> (New (javaClass), JniHandleOwnership.TransferLocalRef);
 		}
 
-		public static IntPtr Method (IJavaObject target, string name, string sig)
+		public static IntPtr Method (IntPtr target, string name, string sig)
 		{
-			return JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target.Handle), name, sig);
+			return JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target), name, sig);
 		}
 
-		public static void Call (IJavaObject target, string name, string sig, params JValue [] args)
+		public static void Call (IntPtr target, string name, string sig, params JValue [] args)
 		{
-			JNIEnv.CallVoidMethod (target.Handle, Method (target, name, sig), args);
+			JNIEnv.CallVoidMethod (target, Method (target, name, sig), args);
 		}
 	}
 }
