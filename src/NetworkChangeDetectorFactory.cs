@@ -10,4 +10,32 @@ namespace Xam.WebRtc.Android {
 		global::Xam.WebRtc.Android.INetworkChangeDetector Create (global::Xam.WebRtc.Android.INetworkChangeDetectorObserver p0, global::Android.Content.Context p1);
 
 	}
+
+	[global::Android.Runtime.Register ("org/webrtc/NetworkChangeDetectorFactory", DoNotGenerateAcw=true)]
+	internal partial class INetworkChangeDetectorFactoryInvoker : global::Java.Lang.Object, INetworkChangeDetectorFactory {
+
+		IntPtr class_ref;
+
+		public INetworkChangeDetectorFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			class_ref = JNIEnv.GetObjectClass (handle);
+		}
+
+		static Delegate cb_create_Lorg_webrtc_NetworkChangeDetector_Observer_Landroid_content_Context_;
+		static Delegate GetCreate_Lorg_webrtc_NetworkChangeDetector_Observer_Landroid_content_Context_Handler ()
+		{
+			return cb_create_Lorg_webrtc_NetworkChangeDetector_Observer_Landroid_content_Context_ ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_L (n_Create_Lorg_webrtc_NetworkChangeDetector_Observer_Landroid_content_Context_));
+		}
+
+		static IntPtr n_Create_Lorg_webrtc_NetworkChangeDetector_Observer_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<INetworkChangeDetectorFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Create (global::Java.Lang.Object.GetObject<global::Xam.WebRtc.Android.INetworkChangeDetectorObserver> (native_p0, JniHandleOwnership.DoNotTransfer), global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p1, JniHandleOwnership.DoNotTransfer)));
+		}
+
+		public global::Xam.WebRtc.Android.INetworkChangeDetector Create (global::Xam.WebRtc.Android.INetworkChangeDetectorObserver p0, global::Android.Content.Context p1)
+		{
+			return global::Java.Lang.Object.GetObject<global::Xam.WebRtc.Android.INetworkChangeDetector> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "create", "(Lorg/webrtc/NetworkChangeDetector$Observer;Landroid/content/Context;)Lorg/webrtc/NetworkChangeDetector;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+		}
+	}
 }
