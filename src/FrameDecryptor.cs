@@ -15,4 +15,33 @@ namespace Xam.WebRtc.Android {
 			get;
 		}
 	}
+
+	[global::Android.Runtime.Register ("org/webrtc/FrameDecryptor", DoNotGenerateAcw=true)]
+	internal partial class IFrameDecryptorInvoker : global::Java.Lang.Object, IFrameDecryptor {
+
+		IntPtr class_ref;
+
+		public IFrameDecryptorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			class_ref = JNIEnv.GetObjectClass (handle);
+		}
+
+		static Delegate cb_getNativeFrameDecryptor;
+		static Delegate GetGetNativeFrameDecryptorHandler ()
+		{
+			return cb_getNativeFrameDecryptor ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_J (n_GetNativeFrameDecryptor));
+		}
+
+		static long n_GetNativeFrameDecryptor (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IFrameDecryptor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.NativeFrameDecryptor;
+		}
+
+		public long NativeFrameDecryptor {
+			get {
+				return JNIEnv.CallLongMethod (Handle, JNIEnv.GetMethodID (class_ref, "getNativeFrameDecryptor", "()J"));
+			}
+		}
+	}
 }

@@ -15,4 +15,33 @@ namespace Xam.WebRtc.Android {
 			get;
 		}
 	}
+
+	[global::Android.Runtime.Register ("org/webrtc/FrameEncryptor", DoNotGenerateAcw=true)]
+	internal partial class IFrameEncryptorInvoker : global::Java.Lang.Object, IFrameEncryptor {
+
+		IntPtr class_ref;
+
+		public IFrameEncryptorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			class_ref = JNIEnv.GetObjectClass (handle);
+		}
+
+		static Delegate cb_getNativeFrameEncryptor;
+		static Delegate GetGetNativeFrameEncryptorHandler ()
+		{
+			return cb_getNativeFrameEncryptor ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_J (n_GetNativeFrameEncryptor));
+		}
+
+		static long n_GetNativeFrameEncryptor (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IFrameEncryptor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.NativeFrameEncryptor;
+		}
+
+		public long NativeFrameEncryptor {
+			get {
+				return JNIEnv.CallLongMethod (Handle, JNIEnv.GetMethodID (class_ref, "getNativeFrameEncryptor", "()J"));
+			}
+		}
+	}
 }

@@ -10,4 +10,32 @@ namespace Xam.WebRtc.Android {
 		long CreateNativeNetEqFactory ();
 
 	}
+
+	[global::Android.Runtime.Register ("org/webrtc/NetEqFactoryFactory", DoNotGenerateAcw=true)]
+	internal partial class INetEqFactoryFactoryInvoker : global::Java.Lang.Object, INetEqFactoryFactory {
+
+		IntPtr class_ref;
+
+		public INetEqFactoryFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			class_ref = JNIEnv.GetObjectClass (handle);
+		}
+
+		static Delegate cb_createNativeNetEqFactory;
+		static Delegate GetCreateNativeNetEqFactoryHandler ()
+		{
+			return cb_createNativeNetEqFactory ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_J (n_CreateNativeNetEqFactory));
+		}
+
+		static long n_CreateNativeNetEqFactory (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<INetEqFactoryFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.CreateNativeNetEqFactory ();
+		}
+
+		public long CreateNativeNetEqFactory ()
+		{
+			return JNIEnv.CallLongMethod (Handle, JNIEnv.GetMethodID (class_ref, "createNativeNetEqFactory", "()J"));
+		}
+	}
 }

@@ -13,4 +13,49 @@ namespace Xam.WebRtc.Android {
 		void Retain ();
 
 	}
+
+	[global::Android.Runtime.Register ("org/webrtc/RefCounted", DoNotGenerateAcw=true)]
+	internal partial class IRefCountedInvoker : global::Java.Lang.Object, IRefCounted {
+
+		IntPtr class_ref;
+
+		public IRefCountedInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			class_ref = JNIEnv.GetObjectClass (handle);
+		}
+
+		static Delegate cb_release;
+		static Delegate GetReleaseHandler ()
+		{
+			return cb_release ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_V (n_Release));
+		}
+
+		static void n_Release (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IRefCounted> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Release ();
+		}
+
+		public void Release ()
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "release", "()V"));
+		}
+
+		static Delegate cb_retain;
+		static Delegate GetRetainHandler ()
+		{
+			return cb_retain ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_V (n_Retain));
+		}
+
+		static void n_Retain (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IRefCounted> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Retain ();
+		}
+
+		public void Retain ()
+		{
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "retain", "()V"));
+		}
+	}
 }

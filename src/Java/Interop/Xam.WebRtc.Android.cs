@@ -468,6 +468,34 @@ namespace Xam.WebRtc.Android {
 
 	}
 
+	[global::Android.Runtime.Register ("org/webrtc/AudioDecoderFactoryFactory", DoNotGenerateAcw=true)]
+	internal partial class IAudioDecoderFactoryFactoryInvoker : global::Java.Lang.Object, IAudioDecoderFactoryFactory {
+
+		IntPtr class_ref;
+
+		public IAudioDecoderFactoryFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			class_ref = JNIEnv.GetObjectClass (handle);
+		}
+
+		static Delegate cb_createNativeAudioDecoderFactory;
+		static Delegate GetCreateNativeAudioDecoderFactoryHandler ()
+		{
+			return cb_createNativeAudioDecoderFactory ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_J (n_CreateNativeAudioDecoderFactory));
+		}
+
+		static long n_CreateNativeAudioDecoderFactory (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAudioDecoderFactoryFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.CreateNativeAudioDecoderFactory ();
+		}
+
+		public long CreateNativeAudioDecoderFactory ()
+		{
+			return JNIEnv.CallLongMethod (Handle, JNIEnv.GetMethodID (class_ref, "createNativeAudioDecoderFactory", "()J"));
+		}
+	}
+
 	[global::Android.Runtime.Register ("org/webrtc/AudioEncoderFactoryFactory", "", "Xam.WebRtc.Android.IAudioEncoderFactoryFactoryInvoker")]
 	public interface IAudioEncoderFactoryFactory : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
@@ -479,6 +507,34 @@ namespace Xam.WebRtc.Android {
 
 	}
 
+	[global::Android.Runtime.Register ("org/webrtc/AudioEncoderFactoryFactory", DoNotGenerateAcw=true)]
+	internal partial class IAudioEncoderFactoryFactoryInvoker : global::Java.Lang.Object, IAudioEncoderFactoryFactory {
+
+		IntPtr class_ref;
+
+		public IAudioEncoderFactoryFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			class_ref = JNIEnv.GetObjectClass (handle);
+		}
+
+		static Delegate cb_createNativeAudioEncoderFactory;
+		static Delegate GetCreateNativeAudioEncoderFactoryHandler ()
+		{
+			return cb_createNativeAudioEncoderFactory ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_J (n_CreateNativeAudioEncoderFactory));
+		}
+
+		static long n_CreateNativeAudioEncoderFactory (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAudioEncoderFactoryFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.CreateNativeAudioEncoderFactory ();
+		}
+
+		public long CreateNativeAudioEncoderFactory ()
+		{
+			return JNIEnv.CallLongMethod (Handle, JNIEnv.GetMethodID (class_ref, "createNativeAudioEncoderFactory", "()J"));
+		}
+	}
+
 	[global::Android.Runtime.Register ("org/webrtc/AudioProcessingFactory", "", "Xam.WebRtc.Android.IAudioProcessingFactoryInvoker")]
 	public interface IAudioProcessingFactory : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
@@ -488,6 +544,34 @@ namespace Xam.WebRtc.Android {
 		[global::Android.Runtime.Register ("createNative", "()J", "GetCreateNativeHandler:Xam.WebRtc.Android.IAudioProcessingFactoryInvoker, Xam.WebRtc.Android")]
 		long CreateNative ();
 
+	}
+
+	[global::Android.Runtime.Register ("org/webrtc/AudioProcessingFactory", DoNotGenerateAcw=true)]
+	internal partial class IAudioProcessingFactoryInvoker : global::Java.Lang.Object, IAudioProcessingFactory {
+
+		IntPtr class_ref;
+
+		public IAudioProcessingFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			class_ref = JNIEnv.GetObjectClass (handle);
+		}
+
+		static Delegate cb_createNative;
+		static Delegate GetCreateNativeHandler ()
+		{
+			return cb_createNative ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_J (n_CreateNative));
+		}
+
+		static long n_CreateNative (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAudioProcessingFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.CreateNative ();
+		}
+
+		public long CreateNative ()
+		{
+			return JNIEnv.CallLongMethod (Handle, JNIEnv.GetMethodID (class_ref, "createNative", "()J"));
+		}
 	}
 
 	/// <summary>
@@ -505,6 +589,34 @@ namespace Xam.WebRtc.Android {
 
 	}
 
+	[global::Android.Runtime.Register ("org/webrtc/CalledByNative", DoNotGenerateAcw=true)]
+	internal partial class ICalledByNativeInvoker : global::Java.Lang.Object, ICalledByNative {
+
+		IntPtr class_ref;
+
+		public ICalledByNativeInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			class_ref = JNIEnv.GetObjectClass (handle);
+		}
+
+		static Delegate cb_value;
+		static Delegate GetValueHandler ()
+		{
+			return cb_value ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_Value));
+		}
+
+		static IntPtr n_Value (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<ICalledByNative> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Value ());
+		}
+
+		public string Value ()
+		{
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "value", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
 	/// <summary>
 	/// Same shape as ICalledByNative, but bound to a different Java annotation with its own invoker
 	/// type.
@@ -515,5 +627,33 @@ namespace Xam.WebRtc.Android {
 		[global::Android.Runtime.Register ("value", "()Ljava/lang/String;", "GetValueHandler:Xam.WebRtc.Android.ICalledByNativeUncheckedInvoker, Xam.WebRtc.Android")]
 		string Value ();
 
+	}
+
+	[global::Android.Runtime.Register ("org/webrtc/CalledByNativeUnchecked", DoNotGenerateAcw=true)]
+	internal partial class ICalledByNativeUncheckedInvoker : global::Java.Lang.Object, ICalledByNativeUnchecked {
+
+		IntPtr class_ref;
+
+		public ICalledByNativeUncheckedInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			class_ref = JNIEnv.GetObjectClass (handle);
+		}
+
+		static Delegate cb_value;
+		static Delegate GetValueHandler ()
+		{
+			return cb_value ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_Value));
+		}
+
+		static IntPtr n_Value (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<ICalledByNativeUnchecked> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Value ());
+		}
+
+		public string Value ()
+		{
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "value", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }
