@@ -17,6 +17,7 @@ namespace Xam.WebRtc.Android {
 
 	}
 
+	[Obsolete ("This class is obsoleted in this android platform")]
 	[global::Android.Runtime.Register ("org/webrtc/CameraVideoCapturer$MediaRecorderHandler", DoNotGenerateAcw=true)]
 	internal partial class ICameraVideoCapturerMediaRecorderHandlerInvoker : global::Java.Lang.Object, ICameraVideoCapturerMediaRecorderHandler {
 
