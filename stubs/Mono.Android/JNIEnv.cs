@@ -81,7 +81,7 @@ namespace Android.Runtime {
 
 		public static IntPtr GetObjectClass (IntPtr jobject) => ((JavaInstance) Get (jobject)).Class;
 
-		public static IntPtr AllocObject (IntPtr jclass) => Add (new JavaInstance { Class = jclass });
+		public static IntPtr AllocObject (IntPtr jclass) => AllocObject (jclass, null);
 
 		internal static IntPtr AllocObject (IntPtr jclass, object peer) => Add (new JavaInstance { Class = jclass, Peer = peer });
 
