@@ -79,13 +79,13 @@ namespace Android.Runtime {
 
 		internal static string GetClassName (IntPtr jclass) => ((JavaClass) Get (jclass)).Name;
 
-		public static IntPtr GetObjectClass (IntPtr jobject) => ((JavaInstance) Get (jobject)).Class;
+		public static IntPtr GetObjectClass (IntPtr jobject) => Get (jobject) is string ? FindClass ("java/lang/String") : ((JavaInstance) Get (jobject)).Class;
 
 		public static IntPtr AllocObject (IntPtr jclass) => AllocObject (jclass, null);
 
 		internal static IntPtr AllocObject (IntPtr jclass, object peer) => Add (new JavaInstance { Class = jclass, Peer = peer });
 
-		internal static object GetPeer (IntPtr jobject) => ((JavaInstance) Get (jobject)).Peer;
+		internal static object GetPeer (IntPtr jobject) => (Get (jobject) as JavaInstance)?.Peer;
 
 		public static void RegisterNatives (IntPtr jclass, JNINativeMethod [] methods)
 		{

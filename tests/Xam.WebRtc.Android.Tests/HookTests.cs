@@ -74,6 +74,7 @@ namespace Xam.WebRtc.Android.Tests {
 			Assert.False (Answer ("verify", "([B)Z", new JValue (JNIEnv.NewArray (new byte [] { 0x30, 0x82, 0x01, 0x0b }))));
 			Assert.True (Answer ("test", "(Ljava/lang/Object;)Z", new JValue (JavaSide.New ("org/webrtc/SessionDescription"))));
 			Assert.False (Answer ("test", "(Ljava/lang/Object;)Z", new JValue (JavaSide.New ("org/webrtc/VideoFrame"))));
+			Assert.False (Answer ("test", "(Ljava/lang/Object;)Z", new JValue (JNIEnv.NewString ("v=0"))));
 			Assert.True (Answer ("load", "(Ljava/lang/String;)Z", new JValue (JNIEnv.NewString ("jingle_peerconnection_so"))));
 		}
 	}
